@@ -10,6 +10,12 @@ namespace BradeVel.Examples.EditDriver
     /// </summary>
     public class SioPortControl : UserControl, IDriverControl
     {
+        /// <summary>
+        /// table keys of speed and station: [sio],speed and [sio],station.
+        /// </summary>
+        public static readonly string KEY_SPEED = string.Format(Def.EDIT_PROP_SIO_ENTORY, Def.EDIT_SIO_SPEED);
+        public static readonly string KEY_STATION = string.Format(Def.EDIT_PROP_SIO_ENTORY, Def.EDIT_SIO_STATION);
+
         private Hashtable table;
         private TextBox textSpeed = new TextBox();
         private TextBox textStation = new TextBox();
@@ -64,12 +70,10 @@ namespace BradeVel.Examples.EditDriver
         /// <returns>0: sucessed. != 0: abort.</returns>
         public uint UpdateData(bool save)
         {
-            string keySpeed = string.Format(Def.EDIT_PROP_SIO_ENTORY, Def.EDIT_SIO_SPEED);
-            string keyStation = string.Format(Def.EDIT_PROP_SIO_ENTORY, Def.EDIT_SIO_STATION);
             if (!save)
             {
-                textSpeed.Text = Convert.ToString(table[keySpeed]);
-                textStation.Text = Convert.ToString(table[keyStation]);
+                textSpeed.Text = Convert.ToString(table[KEY_SPEED]);
+                textStation.Text = Convert.ToString(table[KEY_STATION]);
                 return 0;
             }
             if (textSpeed.Text.Length == 0 || textStation.Text.Length == 0)
@@ -77,8 +81,8 @@ namespace BradeVel.Examples.EditDriver
                 MessageBox.Show("Enter speed and station.", Def.EDIT_PROP_SECTION_SIO);
                 return 1;
             }
-            table[keySpeed] = textSpeed.Text;
-            table[keyStation] = textStation.Text;
+            table[KEY_SPEED] = textSpeed.Text;
+            table[KEY_STATION] = textStation.Text;
             return 0;
         }
 
@@ -121,8 +125,8 @@ namespace BradeVel.Examples.EditDriver
         public static void Main()
         {
             Hashtable table = new Hashtable();
-            table[string.Format(Def.EDIT_PROP_SIO_ENTORY, Def.EDIT_SIO_SPEED)] = "19200";
-            table[string.Format(Def.EDIT_PROP_SIO_ENTORY, Def.EDIT_SIO_STATION)] = "1";
+            table[SioPortControl.KEY_SPEED] = "19200";
+            table[SioPortControl.KEY_STATION] = "1";
 
             IDriverControl page = new SioPortControl(table);
             page.UpdateData(false);

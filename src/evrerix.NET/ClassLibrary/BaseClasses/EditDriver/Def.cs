@@ -17,8 +17,8 @@ namespace BradeVel.BaseClasses.EditDriver
         public const string EDIT_PROP_STRINGMODE    = "stringmode";
         public const string EDIT_PROP_DEVICEITEMSIZE = "deviceitemsize";
 		public const string EDIT_PROP_SYSTEMDEVICEINFO = "systemdeviceinfo";
-		public const byte SYSTEDEVINFO_LINKDEVICE       = (byte)1;
-		public const byte SYSTEDEVINFO_SYSTEMREADAREA	= (byte)2;
+		public const byte SYSTEDEVINFO_LINKDEVICE       = 1;
+		public const byte SYSTEDEVINFO_SYSTEMREADAREA	= 2;
 
         public const string EDIT_PROP_DRIVER_ENTORY     = "[driver],{0}";
         public const string EDIT_PROP_NODE_ENTORY       = "[node],{0}";

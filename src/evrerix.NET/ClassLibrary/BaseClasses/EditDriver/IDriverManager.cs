@@ -46,7 +46,7 @@ namespace BradeVel.BaseClasses.EditDriver
         uint     StringToDeviceItem( uint DriverID, ushort Model, string DeviceAddr, out byte[] DeviceItem, bool IsBit );
 
         // confirm device item
-        bool    IsSystemDeviceItem( uint DriverID, ushort Model, byte[] DrviceItem );
+        bool    IsSystemDeviceItem( uint DriverID, ushort Model, byte[] DeviceItem );
 
         // transform deviceitem -> node string
         uint     DeviceItemToString( uint DriverID, ushort Model, byte[] DeviceItem, out string DeviceAddr, bool IsBit );
